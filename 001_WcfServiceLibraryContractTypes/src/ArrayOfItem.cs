@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System;
+
+namespace WcfServiceLibrary.ContractTypes
+{
+
+
+    [GeneratedCodeAttribute("MSBuild", "4.7.2053.0")]
+    [Serializable()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlType(Namespace = "http://schemas.datacontract.org/2004/07/CloudWeb.Zps.v1.Services")]
+    [XmlRoot(Namespace = "http://schemas.datacontract.org/2004/07/CloudWeb.Zps.v1.Services", IsNullable = true)]
+    public class ArrayOfItem
+    {
+
+        private Item[] itemField;
+
+        [XmlElement("Item", IsNullable = true)]
+        public Item[] Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+            }
+        }
+    }
+}
