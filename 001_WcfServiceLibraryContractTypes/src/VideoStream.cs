@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace WcfServiceLibrary.ContractTypes
+{
+
+
+    [GeneratedCodeAttribute("MSBuild", "4.7.2053.0")]
+    [Serializable()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlType(TypeName = "Video.Stream", Namespace = "http://schemas.datacontract.org/2004/07/CloudWeb.Zps.v1.Services")]
+    [XmlRoot("Video.Stream", Namespace = "http://schemas.datacontract.org/2004/07/CloudWeb.Zps.v1.Services", IsNullable = true)]
+    public class VideoStream : TortaTec.IVideoStream
+    {
+    }
+}
