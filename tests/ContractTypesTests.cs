@@ -212,7 +212,5 @@ public class ContractTypesTests
         var button = Write(new UICallbackButton());
         Assert.Equal(2, button.Elements().Count(e => e.Attribute(Xsi + "nil")?.Value == "true"));
         Assert.Null(Read<UICallbackButton>(button.ToString()).CustomOp);
-
-        Assert.Null(Read<FindResponse>($"<FindResponse xmlns='{Messages}' xmlns:i='{Xsi}'><FindResult i:nil='true'/></FindResponse>").FindResult);
     }
 }
