@@ -11,7 +11,7 @@ using Xunit;
 
 public class ContractTypesTests
 {
-    // The wire namespaces, as the first commit's types declare them.
+    // The wire namespaces, as the contract types declare them.
     static readonly XNamespace Messages = Namespace<Find>();
     static readonly XNamespace V1 = Namespace<ArrayOfItem>();
     static readonly XNamespace V2 = Namespace<ArrayOfUICallbackButton>();
